@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.SprayCuring.Clients.Dtos;
+
+public record SprayCuringClientDto(string Code, string Name);

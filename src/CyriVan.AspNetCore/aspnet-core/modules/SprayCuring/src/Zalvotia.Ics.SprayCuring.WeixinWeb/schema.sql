@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS SprayCuringClients (Code TEXT, Name TEXT, IsWeixinShow INTEGER);
